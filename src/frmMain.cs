@@ -75,13 +75,13 @@ namespace GBSRemoveSettings
                 if (baseKey == null)
                 {
                     MessageBox.Show("No action taken: the Registry Key, " +
-                      registryNearKey + ", doesn't appear to exist", "Registry Setting Removel", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                      registryNearKey + ", doesn't appear to exist", "Registry Setting Removal", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 else
                 {
                     MessageBox.Show("No action taken: the Registry Key, " +
-                      registrySubKey + ", doesn't appear to exist", "Registry Setting Removel", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                      registrySubKey + ", doesn't appear to exist", "Registry Setting Removal", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
             }
