@@ -73,7 +73,7 @@ namespace GBSRemoveSettings
             this.MinimizeBox = false;
             this.Name = "aboutBoxGBS";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "About";
             this.ResumeLayout(false);
             this.PerformLayout();
