@@ -9,8 +9,8 @@ namespace GBSRemoveSettings
     public partial class frmMain : Form
     {
         /// <summary>
-        /// Re-opened with write access on each OK click; each assignment replaces the previous
-        /// handle without closing it.
+        /// Re-opened with write access on each OK click; the previous handle is closed before
+        /// each assignment.
         /// </summary>
         private RegistryKey baseKey;
         /// <summary>
@@ -66,6 +66,7 @@ namespace GBSRemoveSettings
                      "Notes Text Colour", "Notes Background Colour", "Notes Font Size", "Vocab List Text Colour", "Vocab List Background Colour", "Vocab List Font Size"};
             string[] sVariousIssues = new string[] { "Main Splitter Distance", "Window Height", "Window Position X", "Window Position Y", "Window Width"
                  };
+            if (baseKey != null) baseKey.Close();
             // Opening the near key as well only decides which warning to show; both paths make no
             // change.
             baseKey = Registry.CurrentUser.OpenSubKey(registrySubKey, true);
@@ -88,6 +89,7 @@ namespace GBSRemoveSettings
             if (rbtnRemoveAll.Checked)
             {
                 // Reopened on the parent so the program's subkey can be deleted from it.
+                baseKey.Close();
                 baseKey = Registry.CurrentUser.OpenSubKey(registryNearKey, true);
                 // DeleteSubKey throws if the key has subkeys of its own; with none, it removes the
                 // key and all its values.
@@ -98,6 +100,7 @@ namespace GBSRemoveSettings
                     // subkeys; values directly on the parent are not counted.
                     if (baseKey.GetSubKeyNames().Length == 0)
                     {
+                        baseKey.Close();
                         baseKey = Registry.CurrentUser.OpenSubKey(baseCategory, true);
                         baseKey.DeleteSubKey("MeldaRix");
                         MessageBox.Show("The Registry Key, MeldaRix, and all subKeys have been removed", "Registry Setting Removal", MessageBoxButtons.OK, MessageBoxIcon.Warning);
