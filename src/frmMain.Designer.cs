@@ -34,7 +34,7 @@ namespace GBSRemoveSettings
             this.labBenefits = new System.Windows.Forms.Label();
             this.txtBenefits = new System.Windows.Forms.TextBox();
             this.labDisadvantages = new System.Windows.Forms.Label();
-            this.txtAdvantages = new System.Windows.Forms.TextBox();
+            this.txtDisadvantages = new System.Windows.Forms.TextBox();
             this.txtBackupComment = new System.Windows.Forms.TextBox();
             this.gbSpecific = new System.Windows.Forms.GroupBox();
             this.cboxFileLocations = new System.Windows.Forms.CheckBox();
@@ -119,7 +119,7 @@ namespace GBSRemoveSettings
             // gbConsequences
             // 
             this.gbConsequences.Controls.Add(this.txtBackupComment);
-            this.gbConsequences.Controls.Add(this.txtAdvantages);
+            this.gbConsequences.Controls.Add(this.txtDisadvantages);
             this.gbConsequences.Controls.Add(this.labDisadvantages);
             this.gbConsequences.Controls.Add(this.txtBenefits);
             this.gbConsequences.Controls.Add(this.labBenefits);
@@ -161,16 +161,16 @@ namespace GBSRemoveSettings
             this.labDisadvantages.TabIndex = 2;
             this.labDisadvantages.Text = "Disadvantages:";
             // 
-            // txtAdvantages
+            // txtDisadvantages
             // 
-            this.txtAdvantages.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtAdvantages.Location = new System.Drawing.Point(47, 120);
-            this.txtAdvantages.Multiline = true;
-            this.txtAdvantages.Name = "txtAdvantages";
-            this.txtAdvantages.ReadOnly = true;
-            this.txtAdvantages.Size = new System.Drawing.Size(399, 60);
-            this.txtAdvantages.TabIndex = 3;
-            this.txtAdvantages.Text = resources.GetString("txtAdvantages.Text");
+            this.txtDisadvantages.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtDisadvantages.Location = new System.Drawing.Point(47, 120);
+            this.txtDisadvantages.Multiline = true;
+            this.txtDisadvantages.Name = "txtDisadvantages";
+            this.txtDisadvantages.ReadOnly = true;
+            this.txtDisadvantages.Size = new System.Drawing.Size(399, 60);
+            this.txtDisadvantages.TabIndex = 3;
+            this.txtDisadvantages.Text = resources.GetString("txtDisadvantages.Text");
             // 
             // txtBackupComment
             // 
@@ -334,7 +334,7 @@ namespace GBSRemoveSettings
         private System.Windows.Forms.CheckBox cboxFileLocations;
         private System.Windows.Forms.GroupBox gbConsequences;
         private System.Windows.Forms.TextBox txtBackupComment;
-        private System.Windows.Forms.TextBox txtAdvantages;
+        private System.Windows.Forms.TextBox txtDisadvantages;
         private System.Windows.Forms.Label labDisadvantages;
         private System.Windows.Forms.TextBox txtBenefits;
         private System.Windows.Forms.Label labBenefits;

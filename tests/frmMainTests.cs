@@ -106,7 +106,7 @@ namespace GBSRemoveSettings.Tests
             {
                 Assert.True(form.Visible);
                 Assert.Contains("file locations", Find<TextBox>(form, "txtBenefits").Text);
-                Assert.Contains("defaults", Find<TextBox>(form, "txtAdvantages").Text);
+                Assert.Contains("defaults", Find<TextBox>(form, "txtDisadvantages").Text);
                 Assert.Equal(16, form.Icon.Width);
             });
         }
