@@ -34,13 +34,11 @@ namespace GBSRemoveSettings
         /// </summary>
         private void removeOption_CheckedChanged(object sender, EventArgs e)
         {
-            int rbtn;
-            RadioButton tbrb = (RadioButton)sender;
+            RadioButton rbtnOption = (RadioButton)sender;
             // Each switch fires this event for the button being unchecked as well, so only the
             // newly checked one is acted on.
-            if (!tbrb.Checked) return;
-            rbtn = Convert.ToInt32(tbrb.Tag);
-            if (rbtn == 1)
+            if (!rbtnOption.Checked) return;
+            if (Convert.ToInt32(rbtnOption.Tag) == 1)
             {
                 gbAdditional.Enabled = true;
                 gbSpecific.Enabled = false;
